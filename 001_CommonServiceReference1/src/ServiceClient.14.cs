@@ -1,0 +1,665 @@
+namespace Common.ServiceReference1 {
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+        
+        /// <summary>
+        /// The Advanced attribute keeps the begin/end members out of default IntelliSense listings.
+        /// The synchronous and event-based forms stay in view.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginUserPreferencesDelete(International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences, System.AsyncCallback callback, object asyncState) {
+            // Builds the request message from the flat arguments. All three values travel
+            // together, including the DeleteAllUserPreferences flag and the UserPreferences
+            // dictionary.
+            UserPreferencesDeleteRequest inValue = new UserPreferencesDeleteRequest();
+            inValue.International = International;
+            inValue.DeleteAllUserPreferences = DeleteAllUserPreferences;
+            inValue.UserPreferences = UserPreferences;
+            // Goes through the explicit IService member, which forwards to the channel, so every
+            // path reaches base.Channel the same way.
+            return ((IService)(this)).BeginUserPreferencesDelete(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        UserPreferencesDeleteResponse IService.EndUserPreferencesDelete(System.IAsyncResult result) {
+            return base.Channel.EndUserPreferencesDelete(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndUserPreferencesDelete(System.IAsyncResult result) {
+            // The result must be the IAsyncResult from BeginUserPreferencesDelete on this same
+            // client. Any error raised by the call is thrown here rather than at begin.
+            UserPreferencesDeleteResponse retVal = ((IService)(this)).EndUserPreferencesDelete(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginUserPreferencesDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Unpacks by position in the order UserPreferencesDeleteAsync packed it. These casts
+            // are the only link between the two, so they must change together.
+            International International = ((International)(inValues[0]));
+            bool DeleteAllUserPreferences = ((bool)(inValues[1]));
+            System.Collections.Generic.Dictionary<string, string> UserPreferences = ((System.Collections.Generic.Dictionary<string, string>)(inValues[2]));
+            return this.BeginUserPreferencesDelete(International, DeleteAllUserPreferences, UserPreferences, callback, asyncState);
+        }
+        
+        private object[] OnEndUserPreferencesDelete(System.IAsyncResult result) {
+            OperationResult retVal = this.EndUserPreferencesDelete(result);
+            // This operation has no out value, so the array holds only the OperationResult, at
+            // index 0 of e.Results.
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnUserPreferencesDeleteCompleted(object state) {
+            // With no subscriber, the outcome is discarded, including any e.Error from the service
+            // or the channel. A handler must be attached before the call finishes for a failure to
+            // be seen at all.
+            if ((this.UserPreferencesDeleteCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                // This callback arrives through the SendOrPostCallback, so it runs on the
+                // synchronization context captured when UserPreferencesDeleteAsync was called,
+                // such as a UI thread.
+                this.UserPreferencesDeleteCompleted(this, new UserPreferencesDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// Passes a null userState. If several of these calls are in flight, the completed handler
+        /// cannot tell them apart by e.UserState.
+        /// </summary>
+        public void UserPreferencesDeleteAsync(International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences) {
+            this.UserPreferencesDeleteAsync(International, DeleteAllUserPreferences, UserPreferences, null);
+        }
+        
+        public void UserPreferencesDeleteAsync(International International, bool DeleteAllUserPreferences, System.Collections.Generic.Dictionary<string, string> UserPreferences, object userState) {
+            // The begin, end and completion delegates are created on first use and kept on this
+            // client, so repeated Async calls reuse the same three instances.
+            if ((this.onBeginUserPreferencesDeleteDelegate == null)) {
+                this.onBeginUserPreferencesDeleteDelegate = new BeginOperationDelegate(this.OnBeginUserPreferencesDelete);
+            }
+            if ((this.onEndUserPreferencesDeleteDelegate == null)) {
+                this.onEndUserPreferencesDeleteDelegate = new EndOperationDelegate(this.OnEndUserPreferencesDelete);
+            }
+            if ((this.onUserPreferencesDeleteCompletedDelegate == null)) {
+                this.onUserPreferencesDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUserPreferencesDeleteCompleted);
+            }
+            // The array order must match the casts in OnBeginUserPreferencesDelete: International
+            // at 0, the flag at 1 and the dictionary at 2. Reordering still compiles but fails at
+            // run time with an InvalidCastException when the begin delegate unpacks it.
+            base.InvokeAsync(this.onBeginUserPreferencesDeleteDelegate, new object[] {
+                        International,
+                        DeleteAllUserPreferences,
+                        UserPreferences}, this.onEndUserPreferencesDeleteDelegate, this.onUserPreferencesDeleteCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// This explicit member deals in the wrapped request and response messages, while the
+        /// public overload below exposes flat arguments.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityCreateResponse IService.SecurityPrincipalsCreate(SecurityPrincipalsRequest request) {
+            return base.Channel.SecurityPrincipalsCreate(request);
+        }
+        
+        /// <summary>
+        /// SecuritySet is assigned only after the channel call returns. If the call throws, the
+        /// exception propagates and neither the out value nor an OperationResult reaches the
+        /// caller.
+        /// </summary>
+        public OperationResult SecurityPrincipalsCreate(International International, SecurityPrincipals Principals, out SecuritySet SecuritySet) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            SecurityCreateResponse retVal = ((IService)(this)).SecurityPrincipalsCreate(inValue);
+            // Create responses carry a SecuritySet as well as the OperationResult. Clone, update
+            // and delete return only the OperationResult.
+            SecuritySet = retVal.SecuritySet;
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrincipalsCreate(SecurityPrincipalsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrincipalsCreate(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrincipalsCreate(International International, SecurityPrincipals Principals, System.AsyncCallback callback, object asyncState) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            return ((IService)(this)).BeginSecurityPrincipalsCreate(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityCreateResponse IService.EndSecurityPrincipalsCreate(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrincipalsCreate(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrincipalsCreate(System.IAsyncResult result, out SecuritySet SecuritySet) {
+            SecurityCreateResponse retVal = ((IService)(this)).EndSecurityPrincipalsCreate(result);
+            SecuritySet = retVal.SecuritySet;
+            return retVal.OperationResult;
+        }
+        
+        /// <summary>
+        /// Unpacks by position in the order SecurityPrincipalsCreateAsync packed it.
+        /// </summary>
+        private System.IAsyncResult OnBeginSecurityPrincipalsCreate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrincipals Principals = ((SecurityPrincipals)(inValues[1]));
+            return this.BeginSecurityPrincipalsCreate(International, Principals, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrincipalsCreate(System.IAsyncResult result) {
+            // The out call below overwrites this default whenever EndSecurityPrincipalsCreate
+            // returns. If it throws instead, no array is built and ClientBase reports the
+            // exception through e.Error.
+            SecuritySet SecuritySet = this.GetDefaultValueForInitialization<SecuritySet>();
+            OperationResult retVal = this.EndSecurityPrincipalsCreate(result, out SecuritySet);
+            // Order matters here. InvokeAsync hands this array to the completed callback as
+            // e.Results, so SecuritySet is at index 0 and the OperationResult at index 1 for
+            // SecurityPrincipalsCreateCompletedEventArgs. Swapping them changes what the completed
+            // event reports.
+            return new object[] {
+                    SecuritySet,
+                    retVal};
+        }
+        
+        private void OnSecurityPrincipalsCreateCompleted(object state) {
+            // As with the other operations, an unsubscribed event means a failed create goes
+            // unnoticed by the caller.
+            if ((this.SecurityPrincipalsCreateCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrincipalsCreateCompleted(this, new SecurityPrincipalsCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// Uses a null userState, which leaves concurrent create calls indistinguishable in the
+        /// completed event.
+        /// </summary>
+        public void SecurityPrincipalsCreateAsync(International International, SecurityPrincipals Principals) {
+            this.SecurityPrincipalsCreateAsync(International, Principals, null);
+        }
+        
+        public void SecurityPrincipalsCreateAsync(International International, SecurityPrincipals Principals, object userState) {
+            if ((this.onBeginSecurityPrincipalsCreateDelegate == null)) {
+                this.onBeginSecurityPrincipalsCreateDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrincipalsCreate);
+            }
+            if ((this.onEndSecurityPrincipalsCreateDelegate == null)) {
+                this.onEndSecurityPrincipalsCreateDelegate = new EndOperationDelegate(this.OnEndSecurityPrincipalsCreate);
+            }
+            if ((this.onSecurityPrincipalsCreateCompletedDelegate == null)) {
+                this.onSecurityPrincipalsCreateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrincipalsCreateCompleted);
+            }
+            // International at 0 and Principals at 1, matching the casts in
+            // OnBeginSecurityPrincipalsCreate.
+            base.InvokeAsync(this.onBeginSecurityPrincipalsCreateDelegate, new object[] {
+                        International,
+                        Principals}, this.onEndSecurityPrincipalsCreateDelegate, this.onSecurityPrincipalsCreateCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrincipalsClone(SecurityPrincipalsRequest request) {
+            return base.Channel.SecurityPrincipalsClone(request);
+        }
+        
+        /// <summary>
+        /// The clone response is a plain MessageResponse, so the OperationResult is the only thing
+        /// returned, unlike create.
+        /// </summary>
+        public OperationResult SecurityPrincipalsClone(International International, SecurityPrincipals Principals) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            // Shares the SecurityPrincipalsRequest message with create and update; only the
+            // operation called differs.
+            MessageResponse retVal = ((IService)(this)).SecurityPrincipalsClone(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrincipalsClone(SecurityPrincipalsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrincipalsClone(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrincipalsClone(International International, SecurityPrincipals Principals, System.AsyncCallback callback, object asyncState) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            return ((IService)(this)).BeginSecurityPrincipalsClone(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrincipalsClone(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrincipalsClone(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrincipalsClone(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrincipalsClone(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrincipalsClone(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrincipals Principals = ((SecurityPrincipals)(inValues[1]));
+            return this.BeginSecurityPrincipalsClone(International, Principals, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrincipalsClone(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrincipalsClone(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrincipalsCloneCompleted(object state) {
+            if ((this.SecurityPrincipalsCloneCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrincipalsCloneCompleted(this, new SecurityPrincipalsCloneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrincipalsCloneAsync(International International, SecurityPrincipals Principals) {
+            this.SecurityPrincipalsCloneAsync(International, Principals, null);
+        }
+        
+        public void SecurityPrincipalsCloneAsync(International International, SecurityPrincipals Principals, object userState) {
+            if ((this.onBeginSecurityPrincipalsCloneDelegate == null)) {
+                this.onBeginSecurityPrincipalsCloneDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrincipalsClone);
+            }
+            if ((this.onEndSecurityPrincipalsCloneDelegate == null)) {
+                this.onEndSecurityPrincipalsCloneDelegate = new EndOperationDelegate(this.OnEndSecurityPrincipalsClone);
+            }
+            if ((this.onSecurityPrincipalsCloneCompletedDelegate == null)) {
+                this.onSecurityPrincipalsCloneCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrincipalsCloneCompleted);
+            }
+            // Packed in the order OnBeginSecurityPrincipalsClone reads: International first, then
+            // Principals.
+            base.InvokeAsync(this.onBeginSecurityPrincipalsCloneDelegate, new object[] {
+                        International,
+                        Principals}, this.onEndSecurityPrincipalsCloneDelegate, this.onSecurityPrincipalsCloneCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrincipalsUpdate(SecurityPrincipalsRequest request) {
+            return base.Channel.SecurityPrincipalsUpdate(request);
+        }
+        
+        /// <summary>
+        /// Uses the same request shape as create and clone, and returns only the OperationResult
+        /// from the MessageResponse.
+        /// </summary>
+        public OperationResult SecurityPrincipalsUpdate(International International, SecurityPrincipals Principals) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            MessageResponse retVal = ((IService)(this)).SecurityPrincipalsUpdate(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrincipalsUpdate(SecurityPrincipalsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrincipalsUpdate(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrincipalsUpdate(International International, SecurityPrincipals Principals, System.AsyncCallback callback, object asyncState) {
+            SecurityPrincipalsRequest inValue = new SecurityPrincipalsRequest();
+            inValue.International = International;
+            inValue.Principals = Principals;
+            return ((IService)(this)).BeginSecurityPrincipalsUpdate(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrincipalsUpdate(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrincipalsUpdate(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrincipalsUpdate(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrincipalsUpdate(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrincipalsUpdate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrincipals Principals = ((SecurityPrincipals)(inValues[1]));
+            return this.BeginSecurityPrincipalsUpdate(International, Principals, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrincipalsUpdate(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrincipalsUpdate(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrincipalsUpdateCompleted(object state) {
+            if ((this.SecurityPrincipalsUpdateCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrincipalsUpdateCompleted(this, new SecurityPrincipalsUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrincipalsUpdateAsync(International International, SecurityPrincipals Principals) {
+            this.SecurityPrincipalsUpdateAsync(International, Principals, null);
+        }
+        
+        public void SecurityPrincipalsUpdateAsync(International International, SecurityPrincipals Principals, object userState) {
+            if ((this.onBeginSecurityPrincipalsUpdateDelegate == null)) {
+                this.onBeginSecurityPrincipalsUpdateDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrincipalsUpdate);
+            }
+            if ((this.onEndSecurityPrincipalsUpdateDelegate == null)) {
+                this.onEndSecurityPrincipalsUpdateDelegate = new EndOperationDelegate(this.OnEndSecurityPrincipalsUpdate);
+            }
+            if ((this.onSecurityPrincipalsUpdateCompletedDelegate == null)) {
+                this.onSecurityPrincipalsUpdateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrincipalsUpdateCompleted);
+            }
+            // Packed in the order OnBeginSecurityPrincipalsUpdate reads: International first, then
+            // Principals.
+            base.InvokeAsync(this.onBeginSecurityPrincipalsUpdateDelegate, new object[] {
+                        International,
+                        Principals}, this.onEndSecurityPrincipalsUpdateDelegate, this.onSecurityPrincipalsUpdateCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityPrincipalsGetResponse IService.SecurityPrincipalsGet(SecurityPrincipalsGetRequest request) {
+            return base.Channel.SecurityPrincipalsGet(request);
+        }
+        
+        /// <summary>
+        /// Criteria goes in and Principals comes back through the out parameter. The out value is
+        /// set only when the channel call returns without throwing.
+        /// </summary>
+        public OperationResult SecurityPrincipalsGet(International International, SecurityPrincipalsCriteria Criteria, out SecurityPrincipals Principals) {
+            SecurityPrincipalsGetRequest inValue = new SecurityPrincipalsGetRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            SecurityPrincipalsGetResponse retVal = ((IService)(this)).SecurityPrincipalsGet(inValue);
+            // Copies the principals out of the response before returning the status, so a caller
+            // sees both from one round trip.
+            Principals = retVal.Principals;
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrincipalsGet(SecurityPrincipalsGetRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrincipalsGet(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrincipalsGet(International International, SecurityPrincipalsCriteria Criteria, System.AsyncCallback callback, object asyncState) {
+            SecurityPrincipalsGetRequest inValue = new SecurityPrincipalsGetRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            return ((IService)(this)).BeginSecurityPrincipalsGet(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityPrincipalsGetResponse IService.EndSecurityPrincipalsGet(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrincipalsGet(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrincipalsGet(System.IAsyncResult result, out SecurityPrincipals Principals) {
+            SecurityPrincipalsGetResponse retVal = ((IService)(this)).EndSecurityPrincipalsGet(result);
+            Principals = retVal.Principals;
+            return retVal.OperationResult;
+        }
+        
+        /// <summary>
+        /// The second slot is cast to SecurityPrincipalsCriteria. Packing a different type there
+        /// fails at run time.
+        /// </summary>
+        private System.IAsyncResult OnBeginSecurityPrincipalsGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrincipalsCriteria Criteria = ((SecurityPrincipalsCriteria)(inValues[1]));
+            return this.BeginSecurityPrincipalsGet(International, Criteria, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrincipalsGet(System.IAsyncResult result) {
+            // Overwritten by the out argument below once EndSecurityPrincipalsGet returns
+            // normally. On an exception the array is never built and the failure travels in
+            // e.Error.
+            SecurityPrincipals Principals = this.GetDefaultValueForInitialization<SecurityPrincipals>();
+            OperationResult retVal = this.EndSecurityPrincipalsGet(result, out Principals);
+            // Principals goes at index 0 and the OperationResult at index 1. The completed event
+            // args receive this array unchanged as e.Results, so the positions are part of the
+            // contract with SecurityPrincipalsGetCompletedEventArgs.
+            return new object[] {
+                    Principals,
+                    retVal};
+        }
+        
+        private void OnSecurityPrincipalsGetCompleted(object state) {
+            // If no handler is attached, the retrieved principals and any error are dropped.
+            if ((this.SecurityPrincipalsGetCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrincipalsGetCompleted(this, new SecurityPrincipalsGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// Null userState, so overlapping get calls cannot be matched to their results by
+        /// e.UserState.
+        /// </summary>
+        public void SecurityPrincipalsGetAsync(International International, SecurityPrincipalsCriteria Criteria) {
+            this.SecurityPrincipalsGetAsync(International, Criteria, null);
+        }
+        
+        public void SecurityPrincipalsGetAsync(International International, SecurityPrincipalsCriteria Criteria, object userState) {
+            if ((this.onBeginSecurityPrincipalsGetDelegate == null)) {
+                this.onBeginSecurityPrincipalsGetDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrincipalsGet);
+            }
+            if ((this.onEndSecurityPrincipalsGetDelegate == null)) {
+                this.onEndSecurityPrincipalsGetDelegate = new EndOperationDelegate(this.OnEndSecurityPrincipalsGet);
+            }
+            if ((this.onSecurityPrincipalsGetCompletedDelegate == null)) {
+                this.onSecurityPrincipalsGetCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrincipalsGetCompleted);
+            }
+            // International at 0 and Criteria at 1, as OnBeginSecurityPrincipalsGet expects.
+            base.InvokeAsync(this.onBeginSecurityPrincipalsGetDelegate, new object[] {
+                        International,
+                        Criteria}, this.onEndSecurityPrincipalsGetDelegate, this.onSecurityPrincipalsGetCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrincipalsDelete(SecurityPrincipalsDeleteRequest request) {
+            return base.Channel.SecurityPrincipalsDelete(request);
+        }
+        
+        /// <summary>
+        /// Delete takes a SecurityPrincipalsDeleteCriteria rather than a principals list, and
+        /// answers with just an OperationResult.
+        /// </summary>
+        public OperationResult SecurityPrincipalsDelete(International International, SecurityPrincipalsDeleteCriteria Criteria) {
+            SecurityPrincipalsDeleteRequest inValue = new SecurityPrincipalsDeleteRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            MessageResponse retVal = ((IService)(this)).SecurityPrincipalsDelete(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrincipalsDelete(SecurityPrincipalsDeleteRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrincipalsDelete(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrincipalsDelete(International International, SecurityPrincipalsDeleteCriteria Criteria, System.AsyncCallback callback, object asyncState) {
+            SecurityPrincipalsDeleteRequest inValue = new SecurityPrincipalsDeleteRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            return ((IService)(this)).BeginSecurityPrincipalsDelete(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrincipalsDelete(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrincipalsDelete(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrincipalsDelete(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrincipalsDelete(result);
+            return retVal.OperationResult;
+        }
+        
+        /// <summary>
+        /// The second slot is cast to SecurityPrincipalsDeleteCriteria, not the get criteria type.
+        /// </summary>
+        private System.IAsyncResult OnBeginSecurityPrincipalsDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrincipalsDeleteCriteria Criteria = ((SecurityPrincipalsDeleteCriteria)(inValues[1]));
+            return this.BeginSecurityPrincipalsDelete(International, Criteria, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrincipalsDelete(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrincipalsDelete(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrincipalsDeleteCompleted(object state) {
+            if ((this.SecurityPrincipalsDeleteCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrincipalsDeleteCompleted(this, new SecurityPrincipalsDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrincipalsDeleteAsync(International International, SecurityPrincipalsDeleteCriteria Criteria) {
+            this.SecurityPrincipalsDeleteAsync(International, Criteria, null);
+        }
+        
+        public void SecurityPrincipalsDeleteAsync(International International, SecurityPrincipalsDeleteCriteria Criteria, object userState) {
+            if ((this.onBeginSecurityPrincipalsDeleteDelegate == null)) {
+                this.onBeginSecurityPrincipalsDeleteDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrincipalsDelete);
+            }
+            if ((this.onEndSecurityPrincipalsDeleteDelegate == null)) {
+                this.onEndSecurityPrincipalsDeleteDelegate = new EndOperationDelegate(this.OnEndSecurityPrincipalsDelete);
+            }
+            if ((this.onSecurityPrincipalsDeleteCompletedDelegate == null)) {
+                this.onSecurityPrincipalsDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrincipalsDeleteCompleted);
+            }
+            // International at 0 and Criteria at 1, as OnBeginSecurityPrincipalsDelete expects.
+            base.InvokeAsync(this.onBeginSecurityPrincipalsDeleteDelegate, new object[] {
+                        International,
+                        Criteria}, this.onEndSecurityPrincipalsDeleteDelegate, this.onSecurityPrincipalsDeleteCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityCreateResponse IService.SecurityPrivilegesCreate(SecurityPrivilegesRequest request) {
+            return base.Channel.SecurityPrivilegesCreate(request);
+        }
+        
+        /// <summary>
+        /// Mirrors SecurityPrincipalsCreate for privileges. The out SecuritySet is assigned only
+        /// once the channel call returns.
+        /// </summary>
+        public OperationResult SecurityPrivilegesCreate(International International, SecurityPrivileges Privileges, out SecuritySet SecuritySet) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            SecurityCreateResponse retVal = ((IService)(this)).SecurityPrivilegesCreate(inValue);
+            SecuritySet = retVal.SecuritySet;
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrivilegesCreate(SecurityPrivilegesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrivilegesCreate(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrivilegesCreate(International International, SecurityPrivileges Privileges, System.AsyncCallback callback, object asyncState) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            return ((IService)(this)).BeginSecurityPrivilegesCreate(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityCreateResponse IService.EndSecurityPrivilegesCreate(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrivilegesCreate(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrivilegesCreate(System.IAsyncResult result, out SecuritySet SecuritySet) {
+            SecurityCreateResponse retVal = ((IService)(this)).EndSecurityPrivilegesCreate(result);
+            SecuritySet = retVal.SecuritySet;
+            return retVal.OperationResult;
+        }
+        
+        /// <summary>
+        /// The second slot is cast to SecurityPrivileges.
+        /// </summary>
+        private System.IAsyncResult OnBeginSecurityPrivilegesCreate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrivileges Privileges = ((SecurityPrivileges)(inValues[1]));
+            return this.BeginSecurityPrivilegesCreate(International, Privileges, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrivilegesCreate(System.IAsyncResult result) {
+            // Replaced by the out argument below once EndSecurityPrivilegesCreate returns. An
+            // exception skips the array entirely.
+            SecuritySet SecuritySet = this.GetDefaultValueForInitialization<SecuritySet>();
+            OperationResult retVal = this.EndSecurityPrivilegesCreate(result, out SecuritySet);
+            // SecuritySet is at index 0 and the OperationResult at index 1, the same layout as the
+            // principals create path. SecurityPrivilegesCreateCompletedEventArgs receives this
+            // array as e.Results.
+            return new object[] {
+                    SecuritySet,
+                    retVal};
+        }
+        
+        private void OnSecurityPrivilegesCreateCompleted(object state) {
+            if ((this.SecurityPrivilegesCreateCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrivilegesCreateCompleted(this, new SecurityPrivilegesCreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrivilegesCreateAsync(International International, SecurityPrivileges Privileges) {
+            this.SecurityPrivilegesCreateAsync(International, Privileges, null);
+        }
+        
+        public void SecurityPrivilegesCreateAsync(International International, SecurityPrivileges Privileges, object userState) {
+            if ((this.onBeginSecurityPrivilegesCreateDelegate == null)) {
+                this.onBeginSecurityPrivilegesCreateDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrivilegesCreate);
+            }
+            if ((this.onEndSecurityPrivilegesCreateDelegate == null)) {
+                this.onEndSecurityPrivilegesCreateDelegate = new EndOperationDelegate(this.OnEndSecurityPrivilegesCreate);
+            }
+            if ((this.onSecurityPrivilegesCreateCompletedDelegate == null)) {
+                this.onSecurityPrivilegesCreateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrivilegesCreateCompleted);
+            }
+            // International at 0 and Privileges at 1, as OnBeginSecurityPrivilegesCreate expects.
+            base.InvokeAsync(this.onBeginSecurityPrivilegesCreateDelegate, new object[] {
+                        International,
+                        Privileges}, this.onEndSecurityPrivilegesCreateDelegate, this.onSecurityPrivilegesCreateCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrivilegesClone(SecurityPrivilegesRequest request) {
+            return base.Channel.SecurityPrivilegesClone(request);
+        }
+        
+        /// <summary>
+        /// Privileges clone returns only the OperationResult, matching the principals clone.
+        /// </summary>
+        public OperationResult SecurityPrivilegesClone(International International, SecurityPrivileges Privileges) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            MessageResponse retVal = ((IService)(this)).SecurityPrivilegesClone(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrivilegesClone(SecurityPrivilegesRequest request, System.AsyncCallback callback, object asyncState) {
+            // Forwards the wrapped request straight to the channel. The callback and asyncState
+            // pass through unchanged.
+            return base.Channel.BeginSecurityPrivilegesClone(request, callback, asyncState);
+        }
+    }
+}
