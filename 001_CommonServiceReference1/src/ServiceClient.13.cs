@@ -1,6 +1,4 @@
 namespace Common.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public void SystemSettingsUpdateAsync(International International, System.Collections.ObjectModel.Collection<SystemSettingGroup> SystemSettingGroups, object userState) {

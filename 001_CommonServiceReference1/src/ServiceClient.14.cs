@@ -661,5 +661,291 @@ namespace Common.ServiceReference1 {
             // pass through unchanged.
             return base.Channel.BeginSecurityPrivilegesClone(request, callback, asyncState);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrivilegesClone(International International, SecurityPrivileges Privileges, System.AsyncCallback callback, object asyncState) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            return ((IService)(this)).BeginSecurityPrivilegesClone(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrivilegesClone(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrivilegesClone(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrivilegesClone(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrivilegesClone(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrivilegesClone(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrivileges Privileges = ((SecurityPrivileges)(inValues[1]));
+            return this.BeginSecurityPrivilegesClone(International, Privileges, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrivilegesClone(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrivilegesClone(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrivilegesCloneCompleted(object state) {
+            if ((this.SecurityPrivilegesCloneCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrivilegesCloneCompleted(this, new SecurityPrivilegesCloneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrivilegesCloneAsync(International International, SecurityPrivileges Privileges) {
+            this.SecurityPrivilegesCloneAsync(International, Privileges, null);
+        }
+        
+        public void SecurityPrivilegesCloneAsync(International International, SecurityPrivileges Privileges, object userState) {
+            if ((this.onBeginSecurityPrivilegesCloneDelegate == null)) {
+                this.onBeginSecurityPrivilegesCloneDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrivilegesClone);
+            }
+            if ((this.onEndSecurityPrivilegesCloneDelegate == null)) {
+                this.onEndSecurityPrivilegesCloneDelegate = new EndOperationDelegate(this.OnEndSecurityPrivilegesClone);
+            }
+            if ((this.onSecurityPrivilegesCloneCompletedDelegate == null)) {
+                this.onSecurityPrivilegesCloneCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrivilegesCloneCompleted);
+            }
+            base.InvokeAsync(this.onBeginSecurityPrivilegesCloneDelegate, new object[] {
+                        International,
+                        Privileges}, this.onEndSecurityPrivilegesCloneDelegate, this.onSecurityPrivilegesCloneCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrivilegesUpdate(SecurityPrivilegesRequest request) {
+            return base.Channel.SecurityPrivilegesUpdate(request);
+        }
+        
+        public OperationResult SecurityPrivilegesUpdate(International International, SecurityPrivileges Privileges) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            MessageResponse retVal = ((IService)(this)).SecurityPrivilegesUpdate(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrivilegesUpdate(SecurityPrivilegesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrivilegesUpdate(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrivilegesUpdate(International International, SecurityPrivileges Privileges, System.AsyncCallback callback, object asyncState) {
+            SecurityPrivilegesRequest inValue = new SecurityPrivilegesRequest();
+            inValue.International = International;
+            inValue.Privileges = Privileges;
+            return ((IService)(this)).BeginSecurityPrivilegesUpdate(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrivilegesUpdate(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrivilegesUpdate(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrivilegesUpdate(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrivilegesUpdate(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrivilegesUpdate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrivileges Privileges = ((SecurityPrivileges)(inValues[1]));
+            return this.BeginSecurityPrivilegesUpdate(International, Privileges, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrivilegesUpdate(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrivilegesUpdate(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrivilegesUpdateCompleted(object state) {
+            if ((this.SecurityPrivilegesUpdateCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrivilegesUpdateCompleted(this, new SecurityPrivilegesUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrivilegesUpdateAsync(International International, SecurityPrivileges Privileges) {
+            this.SecurityPrivilegesUpdateAsync(International, Privileges, null);
+        }
+        
+        public void SecurityPrivilegesUpdateAsync(International International, SecurityPrivileges Privileges, object userState) {
+            if ((this.onBeginSecurityPrivilegesUpdateDelegate == null)) {
+                this.onBeginSecurityPrivilegesUpdateDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrivilegesUpdate);
+            }
+            if ((this.onEndSecurityPrivilegesUpdateDelegate == null)) {
+                this.onEndSecurityPrivilegesUpdateDelegate = new EndOperationDelegate(this.OnEndSecurityPrivilegesUpdate);
+            }
+            if ((this.onSecurityPrivilegesUpdateCompletedDelegate == null)) {
+                this.onSecurityPrivilegesUpdateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrivilegesUpdateCompleted);
+            }
+            base.InvokeAsync(this.onBeginSecurityPrivilegesUpdateDelegate, new object[] {
+                        International,
+                        Privileges}, this.onEndSecurityPrivilegesUpdateDelegate, this.onSecurityPrivilegesUpdateCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityPrivilegesGetResponse IService.SecurityPrivilegesGet(SecurityPrivilegesGetRequest request) {
+            return base.Channel.SecurityPrivilegesGet(request);
+        }
+        
+        public OperationResult SecurityPrivilegesGet(International International, SecurityPrivilegesGetCriteria Criteria, out SecurityPrivileges Privileges) {
+            SecurityPrivilegesGetRequest inValue = new SecurityPrivilegesGetRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            SecurityPrivilegesGetResponse retVal = ((IService)(this)).SecurityPrivilegesGet(inValue);
+            Privileges = retVal.Privileges;
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrivilegesGet(SecurityPrivilegesGetRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrivilegesGet(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrivilegesGet(International International, SecurityPrivilegesGetCriteria Criteria, System.AsyncCallback callback, object asyncState) {
+            SecurityPrivilegesGetRequest inValue = new SecurityPrivilegesGetRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            return ((IService)(this)).BeginSecurityPrivilegesGet(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SecurityPrivilegesGetResponse IService.EndSecurityPrivilegesGet(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrivilegesGet(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrivilegesGet(System.IAsyncResult result, out SecurityPrivileges Privileges) {
+            SecurityPrivilegesGetResponse retVal = ((IService)(this)).EndSecurityPrivilegesGet(result);
+            Privileges = retVal.Privileges;
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrivilegesGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrivilegesGetCriteria Criteria = ((SecurityPrivilegesGetCriteria)(inValues[1]));
+            return this.BeginSecurityPrivilegesGet(International, Criteria, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrivilegesGet(System.IAsyncResult result) {
+            SecurityPrivileges Privileges = this.GetDefaultValueForInitialization<SecurityPrivileges>();
+            OperationResult retVal = this.EndSecurityPrivilegesGet(result, out Privileges);
+            return new object[] {
+                    Privileges,
+                    retVal};
+        }
+        
+        private void OnSecurityPrivilegesGetCompleted(object state) {
+            if ((this.SecurityPrivilegesGetCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrivilegesGetCompleted(this, new SecurityPrivilegesGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrivilegesGetAsync(International International, SecurityPrivilegesGetCriteria Criteria) {
+            this.SecurityPrivilegesGetAsync(International, Criteria, null);
+        }
+        
+        public void SecurityPrivilegesGetAsync(International International, SecurityPrivilegesGetCriteria Criteria, object userState) {
+            if ((this.onBeginSecurityPrivilegesGetDelegate == null)) {
+                this.onBeginSecurityPrivilegesGetDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrivilegesGet);
+            }
+            if ((this.onEndSecurityPrivilegesGetDelegate == null)) {
+                this.onEndSecurityPrivilegesGetDelegate = new EndOperationDelegate(this.OnEndSecurityPrivilegesGet);
+            }
+            if ((this.onSecurityPrivilegesGetCompletedDelegate == null)) {
+                this.onSecurityPrivilegesGetCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrivilegesGetCompleted);
+            }
+            base.InvokeAsync(this.onBeginSecurityPrivilegesGetDelegate, new object[] {
+                        International,
+                        Criteria}, this.onEndSecurityPrivilegesGetDelegate, this.onSecurityPrivilegesGetCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.SecurityPrivilegesDelete(SecurityPrivilegesDeleteRequest request) {
+            return base.Channel.SecurityPrivilegesDelete(request);
+        }
+        
+        public OperationResult SecurityPrivilegesDelete(International International, SecurityPrivilegesDeleteCriteria Criteria) {
+            SecurityPrivilegesDeleteRequest inValue = new SecurityPrivilegesDeleteRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            MessageResponse retVal = ((IService)(this)).SecurityPrivilegesDelete(inValue);
+            return retVal.OperationResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IService.BeginSecurityPrivilegesDelete(SecurityPrivilegesDeleteRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSecurityPrivilegesDelete(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSecurityPrivilegesDelete(International International, SecurityPrivilegesDeleteCriteria Criteria, System.AsyncCallback callback, object asyncState) {
+            SecurityPrivilegesDeleteRequest inValue = new SecurityPrivilegesDeleteRequest();
+            inValue.International = International;
+            inValue.Criteria = Criteria;
+            return ((IService)(this)).BeginSecurityPrivilegesDelete(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MessageResponse IService.EndSecurityPrivilegesDelete(System.IAsyncResult result) {
+            return base.Channel.EndSecurityPrivilegesDelete(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public OperationResult EndSecurityPrivilegesDelete(System.IAsyncResult result) {
+            MessageResponse retVal = ((IService)(this)).EndSecurityPrivilegesDelete(result);
+            return retVal.OperationResult;
+        }
+        
+        private System.IAsyncResult OnBeginSecurityPrivilegesDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            International International = ((International)(inValues[0]));
+            SecurityPrivilegesDeleteCriteria Criteria = ((SecurityPrivilegesDeleteCriteria)(inValues[1]));
+            return this.BeginSecurityPrivilegesDelete(International, Criteria, callback, asyncState);
+        }
+        
+        private object[] OnEndSecurityPrivilegesDelete(System.IAsyncResult result) {
+            OperationResult retVal = this.EndSecurityPrivilegesDelete(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSecurityPrivilegesDeleteCompleted(object state) {
+            if ((this.SecurityPrivilegesDeleteCompleted != null)) {
+                System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SecurityPrivilegesDeleteCompleted(this, new SecurityPrivilegesDeleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SecurityPrivilegesDeleteAsync(International International, SecurityPrivilegesDeleteCriteria Criteria) {
+            this.SecurityPrivilegesDeleteAsync(International, Criteria, null);
+        }
+        
+        public void SecurityPrivilegesDeleteAsync(International International, SecurityPrivilegesDeleteCriteria Criteria, object userState) {
+            if ((this.onBeginSecurityPrivilegesDeleteDelegate == null)) {
+                this.onBeginSecurityPrivilegesDeleteDelegate = new BeginOperationDelegate(this.OnBeginSecurityPrivilegesDelete);
+            }
+            if ((this.onEndSecurityPrivilegesDeleteDelegate == null)) {
+                this.onEndSecurityPrivilegesDeleteDelegate = new EndOperationDelegate(this.OnEndSecurityPrivilegesDelete);
+            }
+            if ((this.onSecurityPrivilegesDeleteCompletedDelegate == null)) {
+                this.onSecurityPrivilegesDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSecurityPrivilegesDeleteCompleted);
+            }
+            base.InvokeAsync(this.onBeginSecurityPrivilegesDeleteDelegate, new object[] {
+                        International,
+                        Criteria}, this.onEndSecurityPrivilegesDeleteDelegate, this.onSecurityPrivilegesDeleteCompletedDelegate, userState);
+        }
     }
 }

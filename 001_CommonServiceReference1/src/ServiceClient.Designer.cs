@@ -2,8 +2,6 @@ namespace Common.ServiceReference1 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         public void DataQualityMatchingOperationCreateAsync(International International, long KnowledgebaseId, MatchingPolicy MatchingPolicy, object userState) {
             if ((this.onBeginDataQualityMatchingOperationCreateDelegate == null)) {

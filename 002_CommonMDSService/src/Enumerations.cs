@@ -1,5 +1,6 @@
 namespace Common.MDSService {
     
+#if false // BRItemType: second copy, Reference.5.cs holds the one built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BRItemType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum BRItemType {
@@ -10,6 +11,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Action = 1,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AttributeType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
@@ -52,6 +54,7 @@ namespace Common.MDSService {
         File = 4,
     }
     
+#if false // ExportView, MemberType: second copies, the ExportView class (MDSService.2.cs) and MemberType (AssemblyInfo.cs) are built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExportView", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum ExportView {
@@ -76,6 +79,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Consolidated = 2,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ImportType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
@@ -103,6 +107,7 @@ namespace Common.MDSService {
         Relationships = 64,
     }
     
+#if false // ObjectType, ValidationStatus: second copies, AssemblyInfo.cs holds the ones built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ObjectType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum ObjectType {
@@ -148,6 +153,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Invalid = 2,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ValidationProcessStatus", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
@@ -166,6 +172,7 @@ namespace Common.MDSService {
         Running = 3,
     }
     
+#if false // TransactionType: second copy, AssemblyInfo.cs holds the one built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TransactionType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum TransactionType {
@@ -245,6 +252,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         BusinessRuleDelete = 24,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TransactionStatus", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
@@ -621,6 +629,7 @@ namespace Common.MDSService {
         YYYYMMDDhhmmss = 3,
     }
     
+#if false // StagingBatchStatus: second copy, AssemblyInfo.cs holds the one built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="StagingBatchStatus", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     [System.SerializableAttribute()]
@@ -644,4 +653,5 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PartialError = 5,
     }
+#endif
 }

@@ -5,6 +5,7 @@ namespace Common.MDSService {
 
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
+#if false // second copies of these <Op>Completed events; the field-like ones in ServiceClient.cs are built
         /// <summary>
         /// Each event forwards its add and remove to its own delegate field, so a handler attached
         /// twice runs twice and must be removed twice. Removing a handler that was never attached
@@ -127,6 +128,7 @@ namespace Common.MDSService {
             add { aw += value; }
             remove { aw -= value; }
         }
+#endif
 
         /// <summary>
         /// Takes the endpoint for IService from the application configuration. If that

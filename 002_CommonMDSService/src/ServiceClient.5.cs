@@ -1,10 +1,13 @@
 namespace Common.MDSService {
     using System;
 
+#if false // second pair of class attributes; ServiceClient.cs holds the pair built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+#endif
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
 
+#if false // second copies of these <Op>Completed events; the field-like ones in ServiceClient.cs are built
         /// <remarks/>
         public event System.EventHandler<SecurityPrincipalsCloneCompletedEventArgs> SecurityPrincipalsCloneCompleted;
 
@@ -31,6 +34,7 @@ namespace Common.MDSService {
 
         /// <remarks/>
         public event System.EventHandler<SecurityPrivilegesDeleteCompletedEventArgs> SecurityPrivilegesDeleteCompleted;
+#endif
 		
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         BusinessRulesPaletteGetResponse IService.BusinessRulesPaletteGet(BusinessRulesPaletteGetRequest request) {

@@ -2,8 +2,10 @@ namespace Common.MDSService
 {
     
     
+#if false // second pair of class attributes; ServiceClient.cs holds the pair built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+#endif
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService
     {
         

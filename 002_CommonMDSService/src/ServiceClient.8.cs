@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 namespace Common.MDSService {
+#if false // second pair of class attributes; ServiceClient.cs holds the pair built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+#endif
     public partial class ServiceClient : System.ServiceModel.ClientBase<Common.MDSService.IService>, Common.MDSService.IService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

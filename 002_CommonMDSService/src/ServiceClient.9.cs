@@ -10,7 +10,7 @@ namespace Common.MDSService {
         /// parameter list instead of the message contract. Any exception the channel raises on this
         /// blocking path goes straight to the caller.
         /// </summary>
-        public Common.OperationResult EntityStagingLoad(Common.International International, string BatchTag, Common.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, bool QueueForProcessing, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult EntityStagingLoad(Common.MDSService.International International, string BatchTag, Common.MDSService.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, bool QueueForProcessing, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.EntityStagingLoadRequest inValue = new Common.MDSService.EntityStagingLoadRequest();
             inValue.International = International;
             inValue.BatchTag = BatchTag;
@@ -40,7 +40,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEntityStagingLoad(Common.International International, string BatchTag, Common.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, bool QueueForProcessing, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEntityStagingLoad(Common.MDSService.International International, string BatchTag, Common.MDSService.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, bool QueueForProcessing, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.EntityStagingLoadRequest inValue = new Common.MDSService.EntityStagingLoadRequest();
             inValue.International = International;
             inValue.BatchTag = BatchTag;
@@ -56,7 +56,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Common.OperationResult EndEntityStagingLoad(System.IAsyncResult result, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult EndEntityStagingLoad(System.IAsyncResult result, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.EntityStagingLoadResponse retVal = ((Common.MDSService.IService)(this)).EndEntityStagingLoad(result);
             StagingBatches = retVal.StagingBatches;
             return retVal.OperationResult;
@@ -69,10 +69,10 @@ namespace Common.MDSService {
         /// casts.
         /// </summary>
         private System.IAsyncResult OnBeginEntityStagingLoad(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
             string BatchTag = ((string)(inValues[1]));
-            Common.EntityStagingImportType ImportType = ((Common.EntityStagingImportType)(inValues[2]));
-            System.Collections.Generic.List<Common.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.EntityMembers>)(inValues[3]));
+            Common.MDSService.EntityStagingImportType ImportType = ((Common.MDSService.EntityStagingImportType)(inValues[2]));
+            System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.MDSService.EntityMembers>)(inValues[3]));
             // This unboxes a bool, so a null or non-bool entry at index 4 would throw
             // InvalidCastException or NullReferenceException here instead of at the call site.
             bool QueueForProcessing = ((bool)(inValues[4]));
@@ -87,8 +87,8 @@ namespace Common.MDSService {
         private object[] OnEndEntityStagingLoad(System.IAsyncResult result) {
             // The local starts with the type's default value only to satisfy definite assignment
             // before it is passed as out. EndEntityStagingLoad always overwrites it.
-            System.Collections.Generic.List<Common.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.Identifier>>();
-            Common.OperationResult retVal = this.EndEntityStagingLoad(result, out StagingBatches);
+            System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.MDSService.Identifier>>();
+            Common.MDSService.OperationResult retVal = this.EndEntityStagingLoad(result, out StagingBatches);
             return new object[] {
                     StagingBatches,
                     retVal};
@@ -112,11 +112,11 @@ namespace Common.MDSService {
         /// A null userState is passed, so callers that use this overload cannot tell concurrent
         /// completions apart in the handler.
         /// </summary>
-        public void EntityStagingLoadAsync(Common.International International, string BatchTag, Common.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, bool QueueForProcessing) {
+        public void EntityStagingLoadAsync(Common.MDSService.International International, string BatchTag, Common.MDSService.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, bool QueueForProcessing) {
             this.EntityStagingLoadAsync(International, BatchTag, ImportType, ModelMembers, QueueForProcessing, null);
         }
         
-        public void EntityStagingLoadAsync(Common.International International, string BatchTag, Common.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, bool QueueForProcessing, object userState) {
+        public void EntityStagingLoadAsync(Common.MDSService.International International, string BatchTag, Common.MDSService.EntityStagingImportType ImportType, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, bool QueueForProcessing, object userState) {
             // The three delegates are created once per client instance on first use and then
             // reused by every later call. They are set without locking, so two threads starting at
             // once may each create one; either is equivalent.
@@ -148,7 +148,7 @@ namespace Common.MDSService {
         /// The return value is the BatchCount from the response, not a status code. Batches and
         /// OperationResult come back as out values from the same response message.
         /// </summary>
-        public int EntityStagingGet(Common.International International, Common.EntityStagingGetCriteria GetCriteria, out System.Collections.Generic.List<Common.EntityStagingBatch> Batches, out Common.OperationResult OperationResult) {
+        public int EntityStagingGet(Common.MDSService.International International, Common.MDSService.EntityStagingGetCriteria GetCriteria, out System.Collections.Generic.List<Common.MDSService.EntityStagingBatch> Batches, out Common.MDSService.OperationResult OperationResult) {
             Common.MDSService.EntityStagingGetRequest inValue = new Common.MDSService.EntityStagingGetRequest();
             inValue.International = International;
             inValue.GetCriteria = GetCriteria;
@@ -166,7 +166,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEntityStagingGet(Common.International International, Common.EntityStagingGetCriteria GetCriteria, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEntityStagingGet(Common.MDSService.International International, Common.MDSService.EntityStagingGetCriteria GetCriteria, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.EntityStagingGetRequest inValue = new Common.MDSService.EntityStagingGetRequest();
             inValue.International = International;
             inValue.GetCriteria = GetCriteria;
@@ -179,7 +179,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public int EndEntityStagingGet(System.IAsyncResult result, out System.Collections.Generic.List<Common.EntityStagingBatch> Batches, out Common.OperationResult OperationResult) {
+        public int EndEntityStagingGet(System.IAsyncResult result, out System.Collections.Generic.List<Common.MDSService.EntityStagingBatch> Batches, out Common.MDSService.OperationResult OperationResult) {
             Common.MDSService.EntityStagingGetResponse retVal = ((Common.MDSService.IService)(this)).EndEntityStagingGet(result);
             Batches = retVal.Batches;
             OperationResult = retVal.OperationResult;
@@ -190,8 +190,8 @@ namespace Common.MDSService {
         /// Indexes must match EntityStagingGetAsync: 0 International, 1 GetCriteria.
         /// </summary>
         private System.IAsyncResult OnBeginEntityStagingGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
-            Common.EntityStagingGetCriteria GetCriteria = ((Common.EntityStagingGetCriteria)(inValues[1]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
+            Common.MDSService.EntityStagingGetCriteria GetCriteria = ((Common.MDSService.EntityStagingGetCriteria)(inValues[1]));
             return this.BeginEntityStagingGet(International, GetCriteria, callback, asyncState);
         }
         
@@ -202,8 +202,8 @@ namespace Common.MDSService {
         private object[] OnEndEntityStagingGet(System.IAsyncResult result) {
             // Both defaults exist only for definite assignment and are replaced by
             // EndEntityStagingGet.
-            System.Collections.Generic.List<Common.EntityStagingBatch> Batches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.EntityStagingBatch>>();
-            Common.OperationResult OperationResult = this.GetDefaultValueForInitialization<Common.OperationResult>();
+            System.Collections.Generic.List<Common.MDSService.EntityStagingBatch> Batches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.MDSService.EntityStagingBatch>>();
+            Common.MDSService.OperationResult OperationResult = this.GetDefaultValueForInitialization<Common.MDSService.OperationResult>();
             int retVal = this.EndEntityStagingGet(result, out Batches, out OperationResult);
             return new object[] {
                     Batches,
@@ -222,7 +222,7 @@ namespace Common.MDSService {
             }
         }
         
-        public void EntityStagingGetAsync(Common.International International, Common.EntityStagingGetCriteria GetCriteria) {
+        public void EntityStagingGetAsync(Common.MDSService.International International, Common.MDSService.EntityStagingGetCriteria GetCriteria) {
             this.EntityStagingGetAsync(International, GetCriteria, null);
         }
         
@@ -230,7 +230,7 @@ namespace Common.MDSService {
         /// The delegates are lazily created once per instance and shared by every
         /// EntityStagingGetAsync call on this client.
         /// </summary>
-        public void EntityStagingGetAsync(Common.International International, Common.EntityStagingGetCriteria GetCriteria, object userState) {
+        public void EntityStagingGetAsync(Common.MDSService.International International, Common.MDSService.EntityStagingGetCriteria GetCriteria, object userState) {
             if ((this.onBeginEntityStagingGetDelegate == null)) {
                 this.onBeginEntityStagingGetDelegate = new BeginOperationDelegate(this.OnBeginEntityStagingGet);
             }
@@ -256,7 +256,7 @@ namespace Common.MDSService {
         /// Only OperationResult is returned. BatchId is sent as a value, so 0 or a negative id goes
         /// to the service unchanged, and its meaning is decided there.
         /// </summary>
-        public Common.OperationResult EntityStagingClear(Common.International International, int BatchId, Common.Identifier ModelId) {
+        public Common.MDSService.OperationResult EntityStagingClear(Common.MDSService.International International, int BatchId, Common.MDSService.Identifier ModelId) {
             Common.MDSService.EntityStagingClearRequest inValue = new Common.MDSService.EntityStagingClearRequest();
             inValue.International = International;
             inValue.BatchId = BatchId;
@@ -272,7 +272,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEntityStagingClear(Common.International International, int BatchId, Common.Identifier ModelId, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEntityStagingClear(Common.MDSService.International International, int BatchId, Common.MDSService.Identifier ModelId, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.EntityStagingClearRequest inValue = new Common.MDSService.EntityStagingClearRequest();
             inValue.International = International;
             inValue.BatchId = BatchId;
@@ -286,7 +286,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Common.OperationResult EndEntityStagingClear(System.IAsyncResult result) {
+        public Common.MDSService.OperationResult EndEntityStagingClear(System.IAsyncResult result) {
             Common.MDSService.EntityStagingClearResponse retVal = ((Common.MDSService.IService)(this)).EndEntityStagingClear(result);
             return retVal.OperationResult;
         }
@@ -296,11 +296,11 @@ namespace Common.MDSService {
         /// ModelId.
         /// </summary>
         private System.IAsyncResult OnBeginEntityStagingClear(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
             // Unboxing requires an exact boxed int. The value packed by EntityStagingClearAsync
             // satisfies this.
             int BatchId = ((int)(inValues[1]));
-            Common.Identifier ModelId = ((Common.Identifier)(inValues[2]));
+            Common.MDSService.Identifier ModelId = ((Common.MDSService.Identifier)(inValues[2]));
             return this.BeginEntityStagingClear(International, BatchId, ModelId, callback, asyncState);
         }
         
@@ -308,7 +308,7 @@ namespace Common.MDSService {
         /// The single result is [0] OperationResult. There are no out values to prepend.
         /// </summary>
         private object[] OnEndEntityStagingClear(System.IAsyncResult result) {
-            Common.OperationResult retVal = this.EndEntityStagingClear(result);
+            Common.MDSService.OperationResult retVal = this.EndEntityStagingClear(result);
             return new object[] {
                     retVal};
         }
@@ -324,14 +324,14 @@ namespace Common.MDSService {
             }
         }
         
-        public void EntityStagingClearAsync(Common.International International, int BatchId, Common.Identifier ModelId) {
+        public void EntityStagingClearAsync(Common.MDSService.International International, int BatchId, Common.MDSService.Identifier ModelId) {
             this.EntityStagingClearAsync(International, BatchId, ModelId, null);
         }
         
         /// <summary>
         /// The delegates are cached per instance on first use, as for the other operations.
         /// </summary>
-        public void EntityStagingClearAsync(Common.International International, int BatchId, Common.Identifier ModelId, object userState) {
+        public void EntityStagingClearAsync(Common.MDSService.International International, int BatchId, Common.MDSService.Identifier ModelId, object userState) {
             if ((this.onBeginEntityStagingClearDelegate == null)) {
                 this.onBeginEntityStagingClearDelegate = new BeginOperationDelegate(this.OnBeginEntityStagingClear);
             }
@@ -358,7 +358,7 @@ namespace Common.MDSService {
         /// Callers checking success must read OperationResult, since the returned id alone does not
         /// show failure.
         /// </summary>
-        public int EntityStagingProcess(Common.International International, string BatchTag, Common.Identifier EntityId, Common.MemberType MemberType, Common.Identifier VersionId, out Common.OperationResult OperationResult) {
+        public int EntityStagingProcess(Common.MDSService.International International, string BatchTag, Common.MDSService.Identifier EntityId, Common.MDSService.MemberType MemberType, Common.MDSService.Identifier VersionId, out Common.MDSService.OperationResult OperationResult) {
             Common.MDSService.EntityStagingProcessRequest inValue = new Common.MDSService.EntityStagingProcessRequest();
             inValue.International = International;
             inValue.BatchTag = BatchTag;
@@ -377,7 +377,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEntityStagingProcess(Common.International International, string BatchTag, Common.Identifier EntityId, Common.MemberType MemberType, Common.Identifier VersionId, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEntityStagingProcess(Common.MDSService.International International, string BatchTag, Common.MDSService.Identifier EntityId, Common.MDSService.MemberType MemberType, Common.MDSService.Identifier VersionId, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.EntityStagingProcessRequest inValue = new Common.MDSService.EntityStagingProcessRequest();
             inValue.International = International;
             inValue.BatchTag = BatchTag;
@@ -393,7 +393,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public int EndEntityStagingProcess(System.IAsyncResult result, out Common.OperationResult OperationResult) {
+        public int EndEntityStagingProcess(System.IAsyncResult result, out Common.MDSService.OperationResult OperationResult) {
             Common.MDSService.EntityStagingProcessResponse retVal = ((Common.MDSService.IService)(this)).EndEntityStagingProcess(result);
             OperationResult = retVal.OperationResult;
             return retVal.BatchId;
@@ -404,12 +404,12 @@ namespace Common.MDSService {
         /// MemberType, 4 VersionId.
         /// </summary>
         private System.IAsyncResult OnBeginEntityStagingProcess(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
             string BatchTag = ((string)(inValues[1]));
-            Common.Identifier EntityId = ((Common.Identifier)(inValues[2]));
+            Common.MDSService.Identifier EntityId = ((Common.MDSService.Identifier)(inValues[2]));
             // MemberType is unboxed here, so the element at index 3 must be a boxed MemberType.
-            Common.MemberType MemberType = ((Common.MemberType)(inValues[3]));
-            Common.Identifier VersionId = ((Common.Identifier)(inValues[4]));
+            Common.MDSService.MemberType MemberType = ((Common.MDSService.MemberType)(inValues[3]));
+            Common.MDSService.Identifier VersionId = ((Common.MDSService.Identifier)(inValues[4]));
             return this.BeginEntityStagingProcess(International, BatchTag, EntityId, MemberType, VersionId, callback, asyncState);
         }
         
@@ -420,7 +420,7 @@ namespace Common.MDSService {
         private object[] OnEndEntityStagingProcess(System.IAsyncResult result) {
             // The default value is only for definite assignment and is overwritten by
             // EndEntityStagingProcess.
-            Common.OperationResult OperationResult = this.GetDefaultValueForInitialization<Common.OperationResult>();
+            Common.MDSService.OperationResult OperationResult = this.GetDefaultValueForInitialization<Common.MDSService.OperationResult>();
             int retVal = this.EndEntityStagingProcess(result, out OperationResult);
             return new object[] {
                     OperationResult,
@@ -438,7 +438,7 @@ namespace Common.MDSService {
             }
         }
         
-        public void EntityStagingProcessAsync(Common.International International, string BatchTag, Common.Identifier EntityId, Common.MemberType MemberType, Common.Identifier VersionId) {
+        public void EntityStagingProcessAsync(Common.MDSService.International International, string BatchTag, Common.MDSService.Identifier EntityId, Common.MDSService.MemberType MemberType, Common.MDSService.Identifier VersionId) {
             this.EntityStagingProcessAsync(International, BatchTag, EntityId, MemberType, VersionId, null);
         }
         
@@ -446,7 +446,7 @@ namespace Common.MDSService {
         /// The delegates are created once per instance and reused by later
         /// EntityStagingProcessAsync calls.
         /// </summary>
-        public void EntityStagingProcessAsync(Common.International International, string BatchTag, Common.Identifier EntityId, Common.MemberType MemberType, Common.Identifier VersionId, object userState) {
+        public void EntityStagingProcessAsync(Common.MDSService.International International, string BatchTag, Common.MDSService.Identifier EntityId, Common.MDSService.MemberType MemberType, Common.MDSService.Identifier VersionId, object userState) {
             if ((this.onBeginEntityStagingProcessDelegate == null)) {
                 this.onBeginEntityStagingProcessDelegate = new BeginOperationDelegate(this.OnBeginEntityStagingProcess);
             }
@@ -475,7 +475,7 @@ namespace Common.MDSService {
         /// The outputs have the same shape as EntityStagingLoad: OperationResult is returned and
         /// StagingBatches is an out value taken from the response.
         /// </summary>
-        public Common.OperationResult ModelMembersBulkDelete(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult ModelMembersBulkDelete(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkDeleteRequest inValue = new Common.MDSService.ModelMembersBulkDeleteRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -492,7 +492,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginModelMembersBulkDelete(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginModelMembersBulkDelete(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.ModelMembersBulkDeleteRequest inValue = new Common.MDSService.ModelMembersBulkDeleteRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -505,7 +505,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Common.OperationResult EndModelMembersBulkDelete(System.IAsyncResult result, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult EndModelMembersBulkDelete(System.IAsyncResult result, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkDeleteResponse retVal = ((Common.MDSService.IService)(this)).EndModelMembersBulkDelete(result);
             StagingBatches = retVal.StagingBatches;
             return retVal.OperationResult;
@@ -515,8 +515,8 @@ namespace Common.MDSService {
         /// Indexes match ModelMembersBulkDeleteAsync: 0 International, 1 ModelMembers.
         /// </summary>
         private System.IAsyncResult OnBeginModelMembersBulkDelete(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
-            System.Collections.Generic.List<Common.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.EntityMembers>)(inValues[1]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
+            System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.MDSService.EntityMembers>)(inValues[1]));
             return this.BeginModelMembersBulkDelete(International, ModelMembers, callback, asyncState);
         }
         
@@ -526,8 +526,8 @@ namespace Common.MDSService {
         private object[] OnEndModelMembersBulkDelete(System.IAsyncResult result) {
             // The default value only satisfies the out requirement and is replaced by the End
             // call.
-            System.Collections.Generic.List<Common.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.Identifier>>();
-            Common.OperationResult retVal = this.EndModelMembersBulkDelete(result, out StagingBatches);
+            System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.MDSService.Identifier>>();
+            Common.MDSService.OperationResult retVal = this.EndModelMembersBulkDelete(result, out StagingBatches);
             return new object[] {
                     StagingBatches,
                     retVal};
@@ -544,14 +544,14 @@ namespace Common.MDSService {
             }
         }
         
-        public void ModelMembersBulkDeleteAsync(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers) {
+        public void ModelMembersBulkDeleteAsync(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers) {
             this.ModelMembersBulkDeleteAsync(International, ModelMembers, null);
         }
         
         /// <summary>
         /// The delegates are lazily cached per instance.
         /// </summary>
-        public void ModelMembersBulkDeleteAsync(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, object userState) {
+        public void ModelMembersBulkDeleteAsync(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, object userState) {
             if ((this.onBeginModelMembersBulkDeleteDelegate == null)) {
                 this.onBeginModelMembersBulkDeleteDelegate = new BeginOperationDelegate(this.OnBeginModelMembersBulkDelete);
             }
@@ -576,7 +576,7 @@ namespace Common.MDSService {
         /// This has the same request shape as the bulk delete, but a different message type. The
         /// service distinguishes update from delete by the operation, not by the payload.
         /// </summary>
-        public Common.OperationResult ModelMembersBulkUpdate(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult ModelMembersBulkUpdate(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkUpdateRequest inValue = new Common.MDSService.ModelMembersBulkUpdateRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -592,7 +592,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginModelMembersBulkUpdate(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginModelMembersBulkUpdate(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.ModelMembersBulkUpdateRequest inValue = new Common.MDSService.ModelMembersBulkUpdateRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -605,7 +605,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Common.OperationResult EndModelMembersBulkUpdate(System.IAsyncResult result, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult EndModelMembersBulkUpdate(System.IAsyncResult result, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkUpdateResponse retVal = ((Common.MDSService.IService)(this)).EndModelMembersBulkUpdate(result);
             StagingBatches = retVal.StagingBatches;
             return retVal.OperationResult;
@@ -615,8 +615,8 @@ namespace Common.MDSService {
         /// Indexes match ModelMembersBulkUpdateAsync: 0 International, 1 ModelMembers.
         /// </summary>
         private System.IAsyncResult OnBeginModelMembersBulkUpdate(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
-            System.Collections.Generic.List<Common.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.EntityMembers>)(inValues[1]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
+            System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.MDSService.EntityMembers>)(inValues[1]));
             return this.BeginModelMembersBulkUpdate(International, ModelMembers, callback, asyncState);
         }
         
@@ -624,8 +624,8 @@ namespace Common.MDSService {
         /// The Results layout is [0] StagingBatches, [1] OperationResult.
         /// </summary>
         private object[] OnEndModelMembersBulkUpdate(System.IAsyncResult result) {
-            System.Collections.Generic.List<Common.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.Identifier>>();
-            Common.OperationResult retVal = this.EndModelMembersBulkUpdate(result, out StagingBatches);
+            System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.MDSService.Identifier>>();
+            Common.MDSService.OperationResult retVal = this.EndModelMembersBulkUpdate(result, out StagingBatches);
             return new object[] {
                     StagingBatches,
                     retVal};
@@ -642,14 +642,14 @@ namespace Common.MDSService {
             }
         }
         
-        public void ModelMembersBulkUpdateAsync(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers) {
+        public void ModelMembersBulkUpdateAsync(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers) {
             this.ModelMembersBulkUpdateAsync(International, ModelMembers, null);
         }
         
         /// <summary>
         /// The delegates are created once per instance and reused.
         /// </summary>
-        public void ModelMembersBulkUpdateAsync(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, object userState) {
+        public void ModelMembersBulkUpdateAsync(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, object userState) {
             if ((this.onBeginModelMembersBulkUpdateDelegate == null)) {
                 this.onBeginModelMembersBulkUpdateDelegate = new BeginOperationDelegate(this.OnBeginModelMembersBulkUpdate);
             }
@@ -674,7 +674,7 @@ namespace Common.MDSService {
         /// This has the same shape as bulk update and delete. StagingBatches is the out value and
         /// OperationResult is the return value, both from the merge response.
         /// </summary>
-        public Common.OperationResult ModelMembersBulkMerge(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult ModelMembersBulkMerge(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkMergeRequest inValue = new Common.MDSService.ModelMembersBulkMergeRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -691,7 +691,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginModelMembersBulkMerge(Common.International International, System.Collections.Generic.List<Common.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginModelMembersBulkMerge(Common.MDSService.International International, System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers, System.AsyncCallback callback, object asyncState) {
             Common.MDSService.ModelMembersBulkMergeRequest inValue = new Common.MDSService.ModelMembersBulkMergeRequest();
             inValue.International = International;
             inValue.ModelMembers = ModelMembers;
@@ -704,7 +704,7 @@ namespace Common.MDSService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Common.OperationResult EndModelMembersBulkMerge(System.IAsyncResult result, out System.Collections.Generic.List<Common.Identifier> StagingBatches) {
+        public Common.MDSService.OperationResult EndModelMembersBulkMerge(System.IAsyncResult result, out System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches) {
             Common.MDSService.ModelMembersBulkMergeResponse retVal = ((Common.MDSService.IService)(this)).EndModelMembersBulkMerge(result);
             StagingBatches = retVal.StagingBatches;
             return retVal.OperationResult;
@@ -715,8 +715,8 @@ namespace Common.MDSService {
         /// must use this order.
         /// </summary>
         private System.IAsyncResult OnBeginModelMembersBulkMerge(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Common.International International = ((Common.International)(inValues[0]));
-            System.Collections.Generic.List<Common.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.EntityMembers>)(inValues[1]));
+            Common.MDSService.International International = ((Common.MDSService.International)(inValues[0]));
+            System.Collections.Generic.List<Common.MDSService.EntityMembers> ModelMembers = ((System.Collections.Generic.List<Common.MDSService.EntityMembers>)(inValues[1]));
             return this.BeginModelMembersBulkMerge(International, ModelMembers, callback, asyncState);
         }
         
@@ -725,8 +725,8 @@ namespace Common.MDSService {
         /// ModelMembersBulkMergeCompletedEventArgs reads these positions.
         /// </summary>
         private object[] OnEndModelMembersBulkMerge(System.IAsyncResult result) {
-            System.Collections.Generic.List<Common.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.Identifier>>();
-            Common.OperationResult retVal = this.EndModelMembersBulkMerge(result, out StagingBatches);
+            System.Collections.Generic.List<Common.MDSService.Identifier> StagingBatches = this.GetDefaultValueForInitialization<System.Collections.Generic.List<Common.MDSService.Identifier>>();
+            Common.MDSService.OperationResult retVal = this.EndModelMembersBulkMerge(result, out StagingBatches);
             return new object[] {
                     StagingBatches,
                     retVal};

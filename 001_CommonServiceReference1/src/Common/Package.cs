@@ -11,6 +11,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.MasterDataServices.Deployment;
 using Microsoft.MasterDataServices.Services.DataContracts;
+using BusinessRuleSet = Common.ServiceReference1.BusinessRules;
 
 namespace Common
 {
@@ -149,15 +150,10 @@ namespace Common
                 reader.XmlResolver = null;
                 try
                 {
-                    XmlAttributeOverrides attrOverrides = new XmlAttributeOverrides();
-                    // The file is read with XmlSerializer under root "Package" in the data
-                    // contract namespace, with the two business rule types registered as known
-                    // extra types. The namespace has to match what DataContractSerializer writes
-                    // in Serialize, or the file would not load back.
-                    XmlSerializer xmlSerializer = new XmlSerializer(typeof(Package), attrOverrides,
-                        new Type[] { typeof(ServiceReference1.BusinessRules), typeof(BusinessRuleSet) },
-                        new XmlRootAttribute("Package"), "http://schemas.datacontract.org/2004/07/Microsoft.MasterDataServices.Deployment");
-                    package = xmlSerializer.Deserialize(reader) as Package;
+                    // The file is read with DataContractSerializer, the serializer Serialize
+                    // writes it with, so a saved package loads back.
+                    DataContractSerializer deserializer = new DataContractSerializer(typeof(Package));
+                    package = (Package)deserializer.ReadObject(reader);
                 }
                 catch (SerializationException serializationException)
                 {
@@ -351,7 +347,7 @@ namespace Common
         /// </summary>
         private void ValidateVersion()
         {
-            if (this.settings.Version > this.settings.Version)
+            if (this.settings.Version > new PackageSettings().Version)
             {
                 throw new DeploymentException(strings.ErrorPackageValidationIncompatibleVersion);
             }
