@@ -407,7 +407,10 @@ namespace MdsStandIn
             On(nameof(IService.DataQualityOperationStart), (DataQualityOperationStartRequest r, DataQualityOperationStartResponse s) =>
                 s.Status = DataQuality(r.OperationId) == null ? OperationStatus.Invalid : OperationStatus.Pending);
             On(nameof(IService.DataQualityOperationResultsGet), (DataQualityOperationResultsGetRequest r, DataQualityOperationResultsGetResponse s) =>
-                s.Data = DataQuality(r.OperationId) == null ? null : DataQuality(r.OperationId).Data);
+            {
+                DataQualityOperation operation = DataQuality(r.OperationId);
+                s.Data = operation == null ? null : operation.Data;
+            });
             On(nameof(IService.DataQualityOperationPurgeOperation), (DataQualityOperationPurgeOperationRequest r, DataQualityOperationPurgeOperationResponse s) =>
                 store.Remove<DataQualityOperation>((o, c) => o.OperationId == r.OperationId));
 
