@@ -122,6 +122,7 @@ namespace Common.MDSService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         [System.ComponentModel.Browsable(false)]
