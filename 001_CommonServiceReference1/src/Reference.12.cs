@@ -1650,6 +1650,7 @@ namespace Common.ServiceReference1 {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.ObjectModel.Collection<TabularDataRow> RowsField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -1734,6 +1735,7 @@ namespace Common.ServiceReference1 {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -149,6 +149,7 @@ namespace Common.ServiceReference1 {
             }
         }
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
     }

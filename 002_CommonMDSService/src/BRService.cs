@@ -18,6 +18,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.Generic.List<TabularDataRow> RowsField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -102,6 +103,7 @@ namespace Common.MDSService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -73,6 +73,7 @@ namespace Common.MDSService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -125,6 +126,7 @@ namespace Common.MDSService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -177,6 +179,7 @@ namespace Common.MDSService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -229,6 +232,7 @@ namespace Common.MDSService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using Common.ServiceReference1;
@@ -149,6 +151,21 @@ namespace Common.Tests
 
             HierarchyMembers hierarchy = proxy.HierarchyMembersGet(Intl, new HierarchyMembersGetCriteria { ModelId = Id("Paint"), VersionId = Id("V1"), HierarchyId = Id("Shades"), ParentMember = "Warm" }, out result);
             Assert.Equal(new[] { "Crimson", "Red" }, hierarchy.Members.Select(m => m.Child.Code).OrderBy(c => c));
+        }
+
+        [Fact]
+        public void MemberWithAChangeListenerIsBinarySerializedWithoutIt()
+        {
+            Member red = NewMember("Red");
+            int changes = 0;
+            red.PropertyChanged += (sender, e) => changes++;
+            using (MemoryStream stream = new MemoryStream())
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Serialize(stream, red);
+                stream.Position = 0;
+                Assert.Equal("Red", ((Member)formatter.Deserialize(stream)).MemberId.Code);
+            }
         }
 
         [Fact]
