@@ -1,6 +1,6 @@
 namespace Common.MDSService {
     
-#if false // BRItemType: second copy, Reference.5.cs holds the one built
+#if false // BRItemType: second copy, Reference.Enums.cs holds the one built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BRItemType", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum BRItemType {
@@ -54,7 +54,7 @@ namespace Common.MDSService {
         File = 4,
     }
     
-#if false // ExportView, MemberType: second copies, the ExportView class (MDSService.2.cs) and MemberType (AssemblyInfo.cs) are built
+#if false // ExportView, MemberType: second copies, the ExportView class (MDSService.ValidationAndAnnotations.cs) and MemberType (AssemblyInfo.cs) are built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExportView", Namespace="http://schemas.microsoft.com/sqlserver/masterdataservices/2009/09")]
     public enum ExportView {
