@@ -55,7 +55,7 @@ namespace Common
                 // HttpGet mode fetches metadata with a plain GET. Any exception, including a
                 // malformed address passed to Uri, counts as the service being down.
                 MetadataExchangeClient mexClient = new MetadataExchangeClient(new Uri(endpointAddress), MetadataExchangeClientMode.HttpGet);
-                MetadataSet metaDocs = mexClient.GetMetadata();
+                mexClient.GetMetadata();
             }
             catch (Exception )
             {

@@ -142,7 +142,6 @@ namespace Common
             }
 
             Package package = new Package();
-            XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();            
             using (XmlTextReader reader = new XmlTextReader(packageFileName))
             {
                 // A null resolver stops the reader from fetching external DTDs or entities named
